@@ -29,7 +29,7 @@ namespace Charmed.Sample.Services
                         feeds.Add(ToFeedData(SyndicationFeed.Load(reader)));
                     }
                 }
-                catch (Exception ex) when (ex is HttpRequestException || ex is XmlException) { }
+                catch (Exception ex) when (ex is HttpRequestException || ex is XmlException || ex is InvalidOperationException || ex is UriFormatException) { }
             }
             return feeds;
         }

@@ -13,9 +13,9 @@ namespace Charmed.Sample.Tests
     public class FeedTests
     {
         [Fact]
-        public void MainPageShowsTheServedFeedAndSkipsOneThatIsNotThere()
+        public void MainPageShowsTheServedFeedAndSkipsOnesThatAreNotThere()
         {
-            var page = Assert.IsType<MainPage>(TestHost.Launch(string.Empty, TestHost.Url + "missing.xml", TestHost.Url + "rss.xml"));
+            var page = Assert.IsType<MainPage>(TestHost.Launch(string.Empty, TestHost.Url + "missing.xml", "not a url", TestHost.Url + "rss.xml"));
 
             FeedData feed = Assert.Single(Assert.IsType<MainViewModel>(page.DataContext).Feeds);
             Assert.Equal("Charmed News", feed.Title);
